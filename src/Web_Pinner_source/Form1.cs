@@ -43,7 +43,9 @@ namespace Web_Pinner
 			browser = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ProgramFiles), browser);
 			using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("DesktopBackground\\Shell\\" + Name.Text)) {
 				key.SetValue("Icon", Icon2.Text);
-				key.CreateSubKey("command").SetValue("", "\"" + browser + "\" " + Command.Text);
+				using (Microsoft.Win32.RegistryKey command = key.CreateSubKey("command")) {
+					command.SetValue("", "\"" + browser + "\" " + Command.Text);
+				}
 			}
 			System.Windows.Forms.MessageBox.Show("The website was added to the desktop's right-click menu.");
 		}
