@@ -57,10 +57,12 @@ namespace Web_Pinner
 				return;
 			}
 			using (Microsoft.Win32.RegistryKey shell = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("DesktopBackground\\Shell", true)) {
-				if (shell == null || shell.OpenSubKey(TextBox1.Text) == null) {
+				Microsoft.Win32.RegistryKey site = shell == null ? null : shell.OpenSubKey(TextBox1.Text);
+				if (site == null) {
 					System.Windows.Forms.MessageBox.Show("No website named \"" + TextBox1.Text + "\" is pinned.");
 					return;
 				}
+				site.Close();
 				shell.DeleteSubKeyTree(TextBox1.Text);
 			}
 			System.Windows.Forms.MessageBox.Show("The website was removed from the desktop's right-click menu.");
