@@ -246,7 +246,6 @@ namespace Web_Pinner
 			this.Icon = ((System.Drawing.Icon)resources.GetObject("$this.Icon"));
 			this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
 			this.MaximizeBox = false;
-			this.Text = "Form1";
 			this.ShowIcon = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Web Pinner";
