@@ -241,7 +241,7 @@ namespace Web_Pinner
 			this.Controls.Add(this.LinkLabel1);
 			this.Controls.Add(this.GroupBox2);
 			this.Controls.Add(this.GroupBox1);
-			this.Font = new System.Drawing.Font("Segoe UI", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+			this.Font = new System.Drawing.Font("Segoe UI", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.Icon = ((System.Drawing.Icon)resources.GetObject("$this.Icon"));
 			this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
